@@ -33,22 +33,22 @@ namespace TradeLibrary
         NewTrade.Quantity = 500;
         NewTrade.Price = 100;
 
-        Execution NewExec1 = new Execution();
+        Execution NewExecution = new Execution();
 
-        NewExec1.Quantity = 200;
-        NewExec1.Price = 100;
+        NewExecution.Quantity = 200;
+        NewExecution.Price = 100;
 
-        NewTrade.Executions.Add(NewExec1);
+        NewTrade.Executions.Add(NewExecution);
 
-        // A fresh instance is needed; reusing NewExec1 would add one object twice, and both
+        // A fresh instance is needed; reusing NewExecution would add one object twice, and both
         // entries would read 300.
-        NewExec1 = new Execution();
+        NewExecution = new Execution();
 
-        NewExec1.Quantity = 300;
-        NewExec1.Price = 100;
+        NewExecution.Quantity = 300;
+        NewExecution.Price = 100;
 
         // The fills total 200 + 300 = 500, the trade Quantity.
-        NewTrade.Executions.Add(NewExec1);
+        NewTrade.Executions.Add(NewExecution);
 
         return NewTrade;
     }
